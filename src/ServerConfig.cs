@@ -3,7 +3,6 @@ using Step.Model.ConfigModels;
 using Step.Model.DatabaseModels;
 using Step.Model.DTOModels;
 using Step.Model.DTOModels.Scada;
-using Step.Utils;
 using System;
 using System.Collections.Generic;
 

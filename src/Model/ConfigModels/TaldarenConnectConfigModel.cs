@@ -1,0 +1,6 @@
+namespace Step.Model.ConfigModels
+{
+    public class TaldarenConnectConfigModel
+    {
+    }
+}

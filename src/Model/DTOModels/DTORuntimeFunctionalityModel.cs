@@ -1,0 +1,6 @@
+namespace Step.Model.DTOModels
+{
+    public class DTORuntimeFunctionalityModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Step.Model.DTOModels.Scada
+{
+    public class ScadaSchemaModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Step.Model.DatabaseModels
+{
+    public class FunctionAccessModel
+    {
+    }
+}
